@@ -1,0 +1,77 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+
+namespace MCSharp.Tests
+{
+	/// <summary>
+	/// Runs the built programs of the checkout root under Mono, with a temporary HOME.
+	/// </summary>
+	public class Programs : IDisposable
+	{
+		public static readonly string Root = Path.GetFullPath (Path.Combine (AppDomain.CurrentDomain.BaseDirectory, "..", ".."));
+		public readonly string Home = NewFolder ();
+		public string McsharpPath = Root;
+
+		public static string NewFolder ()
+		{
+			string folder = Path.Combine (Path.GetTempPath (), "mcsharp-test-" + Guid.NewGuid ().ToString ("N"));
+			Directory.CreateDirectory (folder);
+			return folder;
+		}
+
+		public ProcessStartInfo Info (string program, string arguments, string folder = null)
+		{
+			ProcessStartInfo info = new ProcessStartInfo ("mono", Path.Combine (Root, "bin", program) + " " + arguments);
+			info.UseShellExecute = false;
+			info.RedirectStandardOutput = true;
+			info.RedirectStandardError = true;
+			info.WorkingDirectory = folder ?? Home;
+			info.EnvironmentVariables ["HOME"] = Home;
+			info.EnvironmentVariables ["MCSHARPPATH"] = McsharpPath;
+			info.EnvironmentVariables ["PATH"] = Path.Combine (Root, "stubs", "bin") + ":" + Environment.GetEnvironmentVariable ("PATH");
+			return info;
+		}
+
+		public Process Start (string program, string arguments, string folder = null)
+		{
+			return Process.Start (Info (program, arguments, folder));
+		}
+
+		/// <summary>Runs the program to its end; gives its exit code and what it printed.</summary>
+		public string Run (string program, string arguments, out int exitCode, string folder = null)
+		{
+			Process process = Start (program, arguments, folder);
+			StringBuilder error = new StringBuilder ();
+			process.ErrorDataReceived += (s, e) => { if (e.Data != null) lock (error) error.AppendLine (e.Data); };
+			process.BeginErrorReadLine ();
+			string output = process.StandardOutput.ReadToEnd ();
+			if (!process.WaitForExit (120000)) {
+				process.Kill ();
+				throw new TimeoutException (program + " " + arguments);
+			}
+			process.WaitForExit ();
+			exitCode = process.ExitCode;
+			return output + error;
+		}
+
+		public string Run (string program, string arguments = "", string folder = null)
+		{
+			int exitCode;
+			return Run (program, arguments, out exitCode, folder);
+		}
+
+		public string Config (string name)
+		{
+			return File.ReadAllText (Path.Combine (Home, ".mcsharp", name));
+		}
+
+		public void Dispose ()
+		{
+			try { Directory.Delete (Home, true); } catch (IOException) { }
+		}
+	}
+}
