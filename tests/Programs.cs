@@ -64,6 +64,35 @@ namespace MCSharp.Tests
 			return Run (program, arguments, out exitCode, folder);
 		}
 
+		/// <summary>
+		/// Starts a server program and waits until it prints a line holding ready; the process is
+		/// killed when this object is disposed, unless it has exited by then.
+		/// </summary>
+		public Process StartServer (string program, string arguments, string ready)
+		{
+			Process process = Start (program, arguments);
+			servers.Add (process);
+			string line;
+			while ((line = process.StandardOutput.ReadLine ()) != null)
+				if (line.Contains (ready)) {
+					// What it prints later is drained, so that it never blocks on a full pipe.
+					new System.Threading.Thread (() => process.StandardOutput.ReadToEnd ()).Start ();
+					new System.Threading.Thread (() => process.StandardError.ReadToEnd ()).Start ();
+					return process;
+				}
+			throw new Exception (program + " ended before it was ready: " + process.StandardError.ReadToEnd ());
+		}
+
+		System.Collections.Generic.List<Process> servers = new System.Collections.Generic.List<Process> ();
+
+		/// <summary>A temporary MCSHARPPATH whose bin/nodes holds the given lines.</summary>
+		public void Nodes (params string[] lines)
+		{
+			McsharpPath = NewFolder ();
+			Directory.CreateDirectory (Path.Combine (McsharpPath, "bin"));
+			File.WriteAllLines (Path.Combine (McsharpPath, "bin", "nodes"), lines);
+		}
+
 		public string Config (string name)
 		{
 			return File.ReadAllText (Path.Combine (Home, ".mcsharp", name));
@@ -71,6 +100,9 @@ namespace MCSharp.Tests
 
 		public void Dispose ()
 		{
+			foreach (Process server in servers)
+				if (!server.HasExited)
+					server.Kill ();
 			try { Directory.Delete (Home, true); } catch (IOException) { }
 		}
 	}

@@ -24,5 +24,65 @@ namespace MCSharp.Tests
 				Assert.True (Directory.Exists (Path.Combine (p.Home, ".mcsharp", "logs")));
 			}
 		}
+	
+		static Programs Installed ()
+		{
+			Programs p = new Programs ();
+			p.Run ("RMInstallUtil.exe");
+			return p;
+		}
+
+		[Fact]
+		public void McsnodesListsTheLoadedNodes ()
+		{
+			using (Programs p = Installed ()) {
+				p.Nodes ("# the cluster", "localhost", "vm");
+				p.StartServer ("ResourceManager.exe", "", "listening");
+				string output = p.Run ("mcsnodes.exe");
+				Assert.Contains ("Here's the list of loaded nodes:\n 0:  localhost\n 1:  vm\n", output);
+			}
+		}
+
+		[Fact]
+		public void McsnodesWithoutResourceManagerOrPortFile ()
+		{
+			using (Programs p = Installed ()) {
+				Assert.Contains ("no Resource Manager running", p.Run ("mcsnodes.exe"));
+				File.Delete (Path.Combine (p.Home, ".mcsharp", ".rmport"));
+				Assert.Contains ("Can't find the file " + p.Home + "/.mcsharp/.rmport", p.Run ("mcsnodes.exe"));
+			}
+		}
+
+		[Fact]
+		public void McshaltHaltsTheResourceManagerThenStopsTheWorkNodes ()
+		{
+			using (Programs p = Installed ()) {
+				p.Nodes ("# the cluster", "localhost");
+				var rm = p.StartServer ("ResourceManager.exe", "", "listening");
+				var wn = p.StartServer ("wn.exe", "/rm:localhost:" + p.Config (".rmport").Trim () + ":localhost", "Started Work Node");
+				string output = p.Run ("mcshalt.exe");
+				Assert.Contains ("Stopping Work Node Services...\n localhost...Stopped\n", output);
+				Assert.True (rm.WaitForExit (10000));
+				Assert.True (wn.WaitForExit (10000));
+			}
+		}
+
+		[Fact]
+		public void McshaltLeavesRunningApplicationsUnlessForced ()
+		{
+			using (Programs p = Installed ()) {
+				p.Nodes ("localhost");
+				var rm = p.StartServer ("ResourceManager.exe", "appA appB", "listening");
+				string output = p.Run ("mcshalt.exe");
+				Assert.Contains ("There're running tasks", output);
+				Assert.DoesNotContain ("Stopping Work Node", output);
+				Assert.False (rm.HasExited);
+
+				output = p.Run ("mcshalt.exe", "-force");
+				Assert.Contains ("Stopping 2 application(s)!\n appA\n appB\n", output);
+				Assert.Contains (" localhost...Can't connect or node not responding", output);
+				Assert.True (rm.WaitForExit (10000));
+			}
+		}
 	}
 }
