@@ -84,5 +84,28 @@ namespace MCSharp.Tests
 				Assert.True (rm.WaitForExit (10000));
 			}
 		}
+	
+		[Fact]
+		public void DoAllRunsTheCommandOnEveryNode ()
+		{
+			using (Programs p = Installed ()) {
+				p.Nodes ("node1", "# a comment", "node2");
+				string effect = Path.Combine (p.Home, "effect");
+				string output = p.Run ("do-all.exe", "echo ran >> " + effect);
+				Assert.Equal ("echo ran >> " + effect + "\n", output);
+				Assert.Equal ("ran\nran\n", File.ReadAllText (effect));
+			}
+		}
+
+		[Fact]
+		public void DoAllWithoutCommandOrNodesFile ()
+		{
+			using (Programs p = Installed ()) {
+				p.Nodes ();
+				Assert.Contains ("Usage: do-all command", p.Run ("do-all.exe"));
+				File.Delete (Path.Combine (p.McsharpPath, "bin", "nodes"));
+				Assert.Contains ("Can't find the file " + p.McsharpPath + "/bin/nodes", p.Run ("do-all.exe", "true"));
+			}
+		}
 	}
 }
