@@ -2348,7 +2348,7 @@ class MCSPass2Parser : antlr.LLkParser
 					if ( 0==inputState.guessing )
 					{
 						
-						cmdeclps2.text+=Translate.methodDeclaration(attr+mods,returntype,i1.getText(),fppreturn,chandecls,content,className);
+						cmdeclps2.text+=Translate.methodDeclaration(attr+mods,returntype,i1.getText(),null,fppreturn,chandecls,string.Empty,content,className);
 						cmdeclps2.kind="Method";
 						cmdeclps2.returntype=returntype;
 						cmdeclps2.name=i1.getText();
@@ -2430,7 +2430,7 @@ class MCSPass2Parser : antlr.LLkParser
 							{
 								
 								
-								  cmdeclps2.text+=Translate.methodDeclaration(attr+mods,returntype,name,fppreturn,chandecls,content,className);
+								  cmdeclps2.text+=Translate.methodDeclaration(attr+mods,returntype,name,null,fppreturn,chandecls,string.Empty,content,className);
 								  cmdeclps2.kind="Method";
 								  cmdeclps2.returntype=returntype;
 								  cmdeclps2.name=name;

@@ -763,6 +763,23 @@ public class Translate
 		return result;
 	}
 
+	/// <summary>
+	/// The using directives of a translated file: those that the generated code needs, then each of
+	/// the file's own through the one-name form.
+	/// </summary>
+	public static string getNewUsingDirectives(ArrayList names)
+	{
+	  string result = "using System;\n" +
+	    "using MCSharp;\n" +
+	    "using System.Reflection;\n" +
+	    "using System.Threading;\n" +
+	    "using System.Runtime.Serialization;\n" +
+	    "using System.Runtime.Remoting.Messaging;\n";
+	  foreach (string name in names)
+	    result += getNewUsingDirectives(name);
+	  return result;
+	} //getNewUsingDirectives
+
 	public static string getNewUsingDirectives(string name)
 	{
 	  // These namespaces are always imported by the generated code, so a user directive for them
