@@ -32,6 +32,7 @@ namespace MCSharp.Tests
 			info.WorkingDirectory = folder ?? Home;
 			info.EnvironmentVariables ["HOME"] = Home;
 			info.EnvironmentVariables ["MCSHARPPATH"] = McsharpPath;
+			info.EnvironmentVariables ["MONO_PATH"] = Path.Combine (Root, "lib");
 			info.EnvironmentVariables ["PATH"] = Path.Combine (Root, "stubs", "bin") + ":" + Environment.GetEnvironmentVariable ("PATH");
 			return info;
 		}

@@ -172,5 +172,61 @@ public class Prog {
 			Assert.DoesNotContain ("mcsharp_initiate();\n}", cs);
 			Assert.Contains ("mcsharp_initiate ( )", cs);
 		}
+	
+		[Fact]
+		public void McscCompilesAProgramThatRuns ()
+		{
+			using (Programs p = new Programs ()) {
+				File.WriteAllText (Path.Combine (p.Home, "prog.mcs"), Program);
+				int exitCode;
+				p.Run ("mcsc.exe", "prog.mcs", out exitCode);
+				Assert.Equal (0, exitCode);
+				string output = p.Run (Path.Combine (p.Home, "prog.exe"), "", out exitCode);
+				Assert.Equal (0, exitCode);
+				foreach (string line in new string[] { "Compute: 42", "Log: async", "Get: 10", "a+b: 1two" })
+					Assert.Contains (line + "\n", output);
+			}
+		}
+
+		[Fact]
+		public void McscStopsAtAMissingFile ()
+		{
+			using (Programs p = new Programs ()) {
+				int exitCode;
+				string output = p.Run ("mcsc.exe", "nothere.mcs", out exitCode);
+				Assert.Equal (2, exitCode);
+				Assert.Contains ("Can't find file " + p.Home + "/nothere.mcs", output);
+			}
+		}
+	
+		[Fact]
+		public void AHandlerCallWaitsForItsChannelAndLeftoverMessagesStayQueued ()
+		{
+			using (Programs p = new Programs ()) {
+				File.WriteAllText (Path.Combine (p.Home, "wait.mcs"), @"public class Wait {
+	public static void Main() {
+		Wait w = new Wait();
+		w.Later();
+		System.Console.WriteLine(""first: "" + w.Get ! ());
+		w.c ! (2);
+		w.c ! (3);
+		System.Console.WriteLine(""second: "" + w.Get ! ());
+		System.Console.WriteLine(""third: "" + w.Get ! ());
+	}
+
+	public async Later() {
+		System.Threading.Thread.Sleep(300);
+		c ! (1);
+	}
+
+	handler Get int () & channel c (int x) {
+		return x;
+	}
+}
+");
+				p.Run ("mcsc.exe", "wait.mcs");
+				Assert.Equal ("first: 1\nsecond: 2\nthird: 3\n", p.Run (Path.Combine (p.Home, "wait.exe")));
+			}
+		}
 	}
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
@@ -92,6 +93,23 @@ public class TCP
 		int sent = 0;
 		while (sent < data.Length)
 			sent += socket.Send(data, sent, data.Length - sent, SocketFlags.None);
+	}
+
+	/// <summary>
+	/// Runs the named method of the object with the arguments (made generic with the types when
+	/// isGeneric says so) on a thread of its own, which Session.FinalizeIt waits for.
+	/// </summary>
+	public static void DeliverMovableMethod(object obj, string methodName, object[] args, bool isGeneric, Type[] types)
+	{
+		MethodInfo method = null;
+		foreach (MethodInfo candidate in obj.GetType().GetMethods(BindingFlags.Instance | BindingFlags.Public))
+			if (candidate.Name == methodName && candidate.GetParameters().Length == args.Length && candidate.IsGenericMethodDefinition == isGeneric)
+				method = candidate;
+		if (isGeneric)
+			method = method.MakeGenericMethod(types);
+		Thread thread = new Thread(delegate() { method.Invoke(obj, args); });
+		Session.Started(thread);
+		thread.Start();
 	}
 
 	/// <summary>
