@@ -40,11 +40,6 @@ namespace antlr
 		IToken nextToken ();
 	}
 
-	public class TokenStreamException : Exception
-	{
-		public TokenStreamException (string message) : base (message) { }
-	}
-
 	public class RecognitionException : Exception
 	{
 		string fileName;
