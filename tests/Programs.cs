@@ -104,7 +104,9 @@ namespace MCSharp.Tests
 			foreach (Process server in servers)
 				if (!server.HasExited)
 					server.Kill ();
-			try { Directory.Delete (Home, true); } catch (IOException) { }
+			foreach (string folder in new string[] { Home, McsharpPath })
+				if (folder != Root)
+					try { Directory.Delete (folder, true); } catch (IOException) { }
 		}
 	}
 }
