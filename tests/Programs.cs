@@ -23,13 +23,13 @@ namespace MCSharp.Tests
 			return folder;
 		}
 
-		public ProcessStartInfo Info (string program, string arguments, string folder = null)
+		public ProcessStartInfo Info (string program, string arguments)
 		{
 			ProcessStartInfo info = new ProcessStartInfo ("mono", Path.Combine (Root, "bin", program) + " " + arguments);
 			info.UseShellExecute = false;
 			info.RedirectStandardOutput = true;
 			info.RedirectStandardError = true;
-			info.WorkingDirectory = folder ?? Home;
+			info.WorkingDirectory = Home;
 			info.EnvironmentVariables ["HOME"] = Home;
 			info.EnvironmentVariables ["MCSHARPPATH"] = McsharpPath;
 			info.EnvironmentVariables ["MONO_PATH"] = Path.Combine (Root, "lib");
@@ -37,15 +37,15 @@ namespace MCSharp.Tests
 			return info;
 		}
 
-		public Process Start (string program, string arguments, string folder = null)
+		public Process Start (string program, string arguments)
 		{
-			return Process.Start (Info (program, arguments, folder));
+			return Process.Start (Info (program, arguments));
 		}
 
 		/// <summary>Runs the program to its end; gives its exit code and what it printed.</summary>
-		public string Run (string program, string arguments, out int exitCode, string folder = null)
+		public string Run (string program, string arguments, out int exitCode)
 		{
-			Process process = Start (program, arguments, folder);
+			Process process = Start (program, arguments);
 			StringBuilder error = new StringBuilder ();
 			process.ErrorDataReceived += (s, e) => { if (e.Data != null) lock (error) error.AppendLine (e.Data); };
 			process.BeginErrorReadLine ();
@@ -59,10 +59,18 @@ namespace MCSharp.Tests
 			return output + error;
 		}
 
-		public string Run (string program, string arguments = "", string folder = null)
+		public string Run (string program, string arguments = "")
 		{
 			int exitCode;
-			return Run (program, arguments, out exitCode, folder);
+			return Run (program, arguments, out exitCode);
+		}
+
+		/// <summary>A temporary HOME set up by RMInstallUtil.</summary>
+		public static Programs Installed ()
+		{
+			Programs p = new Programs ();
+			p.Run ("RMInstallUtil.exe");
+			return p;
 		}
 
 		/// <summary>

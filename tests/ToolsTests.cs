@@ -25,17 +25,10 @@ namespace MCSharp.Tests
 			}
 		}
 	
-		static Programs Installed ()
-		{
-			Programs p = new Programs ();
-			p.Run ("RMInstallUtil.exe");
-			return p;
-		}
-
 		[Fact]
 		public void McsnodesListsTheLoadedNodes ()
 		{
-			using (Programs p = Installed ()) {
+			using (Programs p = Programs.Installed ()) {
 				p.Nodes ("# the cluster", "localhost", "vm");
 				p.StartServer ("ResourceManager.exe", "", "listening");
 				string output = p.Run ("mcsnodes.exe");
@@ -46,7 +39,7 @@ namespace MCSharp.Tests
 		[Fact]
 		public void McsnodesWithoutResourceManagerOrPortFile ()
 		{
-			using (Programs p = Installed ()) {
+			using (Programs p = Programs.Installed ()) {
 				Assert.Contains ("no Resource Manager running", p.Run ("mcsnodes.exe"));
 				File.Delete (Path.Combine (p.Home, ".mcsharp", ".rmport"));
 				Assert.Contains ("Can't find the file " + p.Home + "/.mcsharp/.rmport", p.Run ("mcsnodes.exe"));
@@ -56,7 +49,7 @@ namespace MCSharp.Tests
 		[Fact]
 		public void McshaltHaltsTheResourceManagerThenStopsTheWorkNodes ()
 		{
-			using (Programs p = Installed ()) {
+			using (Programs p = Programs.Installed ()) {
 				p.Nodes ("# the cluster", "localhost");
 				var rm = p.StartServer ("ResourceManager.exe", "", "listening");
 				var wn = p.StartServer ("wn.exe", "/rm:localhost:" + p.Config (".rmport").Trim () + ":localhost", "Started Work Node");
@@ -70,7 +63,7 @@ namespace MCSharp.Tests
 		[Fact]
 		public void McshaltLeavesRunningApplicationsUnlessForced ()
 		{
-			using (Programs p = Installed ()) {
+			using (Programs p = Programs.Installed ()) {
 				p.Nodes ("localhost");
 				var rm = p.StartServer ("ResourceManager.exe", "appA appB", "listening");
 				string output = p.Run ("mcshalt.exe");
@@ -88,7 +81,7 @@ namespace MCSharp.Tests
 		[Fact]
 		public void DoAllRunsTheCommandOnEveryNode ()
 		{
-			using (Programs p = Installed ()) {
+			using (Programs p = Programs.Installed ()) {
 				p.Nodes ("node1", "# a comment", "node2");
 				string effect = Path.Combine (p.Home, "effect");
 				string output = p.Run ("do-all.exe", "echo ran >> " + effect);
@@ -100,7 +93,7 @@ namespace MCSharp.Tests
 		[Fact]
 		public void DoAllWithoutCommandOrNodesFile ()
 		{
-			using (Programs p = Installed ()) {
+			using (Programs p = Programs.Installed ()) {
 				p.Nodes ();
 				Assert.Contains ("Usage: do-all command", p.Run ("do-all.exe"));
 				File.Delete (Path.Combine (p.McsharpPath, "bin", "nodes"));

@@ -20,8 +20,7 @@ namespace MCSharp.Tests
 
 		static Programs Installed (out int wnPort, out int rmPort)
 		{
-			Programs p = new Programs ();
-			p.Run ("RMInstallUtil.exe");
+			Programs p = Programs.Installed ();
 			wnPort = int.Parse (p.Config (".wnport"));
 			rmPort = int.Parse (p.Config (".rmport"));
 			return p;

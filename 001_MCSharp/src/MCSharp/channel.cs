@@ -11,13 +11,11 @@ namespace MCSharp {
 public class channel : Queue
 {
 	object target;
-	int objectNumber;
 	string methodName;
 
 	public channel(object target, int objectNumber, string methodName)
 	{
 		this.target = target;
-		this.objectNumber = objectNumber;
 		this.methodName = methodName;
 	}
 

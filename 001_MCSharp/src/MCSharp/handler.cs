@@ -10,13 +10,11 @@ namespace MCSharp {
 public class handler
 {
 	object target;
-	int objectNumber;
 	string methodName;
 
 	public handler(object target, int objectNumber, string methodName)
 	{
 		this.target = target;
-		this.objectNumber = objectNumber;
 		this.methodName = methodName;
 	}
 
