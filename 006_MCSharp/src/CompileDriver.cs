@@ -150,6 +150,7 @@ public class CompileDriver
 		Console.WriteLine (gmcsinfo.FileName + " " + gmcsinfo.Arguments);
 		Process gmcs = Process.Start(gmcsinfo);  //start gmcs
 		gmcs.WaitForExit();  //wait until it's finished
+		Environment.ExitCode = gmcs.ExitCode;
 	}
 }
 
