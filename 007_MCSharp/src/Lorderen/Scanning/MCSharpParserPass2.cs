@@ -1196,13 +1196,14 @@ namespace Lorderen.Scanning
 
 							PushFollow(FOLLOW_unaryExpression_in_unaryExpression8670);
 							// The operand recurses into unaryExpression, so stacked prefixes such
-							// as "- -x" or "+ +x" are accepted. They are rebuilt with no spaces,
-							// giving "--x" and "++x".
+							// as "- -x" or "+ +x" are accepted. A space is kept between like signs,
+							// giving "- -x" and "+ +x".
 							en1 = unaryExpression();
 							state.followingStackPointer--;
 							if (state.failed) return lxmLine;
 							if ( (state.backtracking==0) ) 
 							{
+								if (lxmLine.Length > 0 && !string.IsNullOrEmpty(en1) && lxmLine[lxmLine.Length - 1] == en1[0]) lxmLine += " ";
 								lxmLine += en1;
 							}
 						}
