@@ -206,7 +206,7 @@ public partial class MCSharpParserPass1 : Parser
         	            state.followingStackPointer--;
         	            if ( state.failed )  { return l; }
         	    
-        	    	  	if (state.backtracking == 0)
+        	    	  	if (state.backtracking == 0 && typeDeclResult != null)
         	          	{
         	          		// The members are copied one by one into this method's own list, which
         	          		// flattens nested namespace results into one level.
