@@ -75,7 +75,7 @@ public partial class MCSharpParserPass2 : Parser
             			       // far is returned. The caller discards it because state.failed is
             			       // also set.
             			       if (state.failed) return all;
-            			       if ( (state.backtracking==0) )
+            			       if ( (state.backtracking==0) && s.Count > 0 )
             			       {
             			         
             			         // globalStatement returns a pair. Index 0 is "using" for a using
@@ -129,8 +129,7 @@ public partial class MCSharpParserPass2 : Parser
     // MCSharpParserPass2.g:101:1: globalStatement[ArrayList cmdrets] returns [ArrayList allback] : (usingdir= usingDirective |nspace= namespaceMemberDeclaration[cmdrets] );
     public ArrayList globalStatement(ArrayList cmdrets) {
         // The list always has exactly two entries when the parse succeeds. If parsing fails or
-        // backtracking is active it stays empty, and callers that index [0] and [1] would then
-        // throw.
+        // backtracking is active it stays empty, and callers skip it.
         ArrayList allback = new ArrayList();
         string usingdir = null;
         string nspace = null;
@@ -679,7 +678,7 @@ public partial class MCSharpParserPass2 : Parser
             			    	globalStatement215 = globalStatement(cmdrets);
             			    	state.followingStackPointer--;
             			    	if (state.failed) return all;
-            			    	if ( (state.backtracking==0) )
+            			    	if ( (state.backtracking==0) && globalStatement215.Count > 0 )
             			    	{
             			    	
             			    	 	// Inside a namespace the same pair is rebuilt directly as
