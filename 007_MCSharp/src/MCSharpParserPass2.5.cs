@@ -1033,13 +1033,13 @@ public partial class  MCSharpParserPass2 : Parser
 		    	state.followingStackPointer--;
 		    	if (state.failed) return retVal;
 		    	PushFollow(FOLLOW_into_clause_opt_in_join_clause6040);
-		    	// The into clause is parsed so the input advances past it, but its text is not
+		    	// The into clause is parsed so the input advances past it, and its text is
 		    	// added to the output.
 		    	into_opt349 = into_clause_opt();
 		    	state.followingStackPointer--;
 		    	if (state.failed) return retVal;
 		    	if ( state.backtracking == 0 )
-		    	{ retVal = retVal + "join " + on + " " + (LxmIdentifier348 == null ? null : LxmIdentifier348.Text) + " in " + gn + " on " + hn + " equals " + en + " "; }
+		    	{ retVal = retVal + "join " + on + " " + (LxmIdentifier348 == null ? null : LxmIdentifier348.Text) + " in " + gn + " on " + hn + " equals " + en + " " + into_opt349; }
 
 		    }
 
