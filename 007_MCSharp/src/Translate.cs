@@ -515,9 +515,9 @@ public class Translate
 			ChannelDeclarationReturn ccd = ( ChannelDeclarationReturn ) cdrets[i];
 			string ccname = ccd.name;
 			ArrayList fpvector = ccd.fppreturn.fplistreturn.fpvector;
-			// Each channel is locked on its own during dequeueing. The store methods below lock
-			// the same channel object.
-			scanbd += "   Monitor.Enter ( " + ccname + " );\n";
+			// Dequeueing takes the chord's bitmask lock. The store methods below lock the same
+			// bitmask object, so all channels of the chord share one lock.
+			scanbd += "   Monitor.Enter ( mcsharpBitMask" + jointname + " );\n";
 			scanbd += "   object[] o" + ccname + " = (object[]) " + ccname + ".Dequeue();\n";
 			for ( int j = 0; j < fpvector.Count; ++j ) {
 				string fparname = ( ( FormalParameterReturn ) fpvector[j] ).name;
@@ -528,7 +528,7 @@ public class Translate
 			// still count toward the next match.
 			scanbd += "   if ( " + ccname + ".Count == 0 )\n";
 			scanbd += "       mcsharpBitMask" + jointname + ".clear ( mcsharp_mask_" + ccname + " );\n";
-			scanbd += "   Monitor.Exit ( " + ccname + " );\n";
+			scanbd += "   Monitor.Exit ( mcsharpBitMask" + jointname + " );\n";
 		}
 		scanbd += "   McsharpPrivateClass" + jointname + " prclassobject = new McsharpPrivateClass" + jointname + " ( this ";
 		if ( getJointParameterNames (cdrets).Equals(string.Empty) )
@@ -549,7 +549,7 @@ public class Translate
 			store += "\n[OneWay]\n";
 			store += "public void mcsharpChannel" + ccname + " " +
 					( ( ChannelDeclarationReturn ) cdrets[i] ).fppreturn.text + " {\n";
-			store += "   lock ( " + ccname + " ) {\n";
+			store += "   lock ( mcsharpBitMask" + jointname + " ) {\n";
 			store += "    " + ccname + ".Enqueue ( new object [] { " +
 					( ( ChannelDeclarationReturn ) cdrets[i] ).fppreturn.fplistreturn.getParametersNames()
 					+ " } );\n";
