@@ -6416,7 +6416,7 @@ public string  switchSections() //throws RecognitionException, TokenStreamExcept
 				p=unaryExpression();
 				if ( 0==inputState.guessing )
 				{
-					expr=pl.getText()+p;
+					expr=pl.getText()+(p.StartsWith(pl.getText()) ? " " : "")+p;
 				}
 				break;
 			}
@@ -6427,7 +6427,7 @@ public string  switchSections() //throws RecognitionException, TokenStreamExcept
 				p=unaryExpression();
 				if ( 0==inputState.guessing )
 				{
-					expr=mn.getText()+p;
+					expr=mn.getText()+(p.StartsWith(mn.getText()) ? " " : "")+p;
 				}
 				break;
 			}
