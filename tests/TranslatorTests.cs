@@ -165,6 +165,12 @@ public class Prog {
 		}
 
 		[Fact]
+		public void LikeUnarySignsStaySeparate ()
+		{
+			Assert.Contains ("- -x + + +x - --x", Translate ("class A {\n int F(int x) { return - -x + + +x - --x; }\n}\n"));
+		}
+
+		[Fact]
 		public void AParameterlessConstructorIsAddedOnlyWhenTheClassHasNone ()
 		{
 			Assert.Contains (" public A ( ) {\n  mcsharp_initiate();\n}", Translate ("class A {\n int f;\n}\n"));
@@ -199,6 +205,53 @@ public class Prog {
 			}
 		}
 	
+		[Fact]
+		public void McscFailsWhenTheCompilerFails ()
+		{
+			using (Programs p = new Programs ()) {
+				File.WriteAllText (Path.Combine (p.Home, "bad.mcs"), "public class Bad {\n public static void Main() { int x = y; }\n}\n");
+				int exitCode;
+				p.Run ("mcsc.exe", "bad.mcs", out exitCode);
+				Assert.NotEqual (0, exitCode);
+			}
+		}
+
+		[Fact]
+		public void ChannelsOfOneChordFedFromTwoThreadsAllJoin ()
+		{
+			using (Programs p = new Programs ()) {
+				File.WriteAllText (Path.Combine (p.Home, "ch.mcs"), @"public class Ch {
+	static int count = 0;
+	public static void Main() {
+		for (int r = 0; r < 40; r++) {
+			Ch c = new Ch();
+			c.SendA();
+			c.SendB();
+		}
+		for (int t = 0; t < 100 && count < 10000; t++)
+			System.Threading.Thread.Sleep(100);
+		System.Console.WriteLine(""joined: "" + count);
+		System.Environment.Exit(0);
+	}
+
+	public async SendA() {
+		for (int i = 0; i < 250; i++) a ! (i);
+	}
+
+	public async SendB() {
+		for (int i = 0; i < 250; i++) b ! (i);
+	}
+
+	channel a (int i) & channel b (int j) {
+		System.Threading.Interlocked.Increment(ref count);
+	}
+}
+");
+				p.Run ("mcsc.exe", "ch.mcs");
+				Assert.Equal ("joined: 10000\n", p.Run (Path.Combine (p.Home, "ch.exe")));
+			}
+		}
+
 		[Fact]
 		public void AHandlerCallWaitsForItsChannelAndLeftoverMessagesStayQueued ()
 		{
