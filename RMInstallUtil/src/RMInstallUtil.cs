@@ -14,7 +14,7 @@ public class RMInstallUtil {
       hompath = hompath + "" + Path.DirectorySeparatorChar;
     string configpath = hompath + ".mcsharp" + Path.DirectorySeparatorChar;
     string rpfile = configpath+".rmport";
-    string npiletile = configpath+".wnport";
+    string wpfile = configpath+".wnport";
     string typefile = configpath+".accesstype";
     int serverSocketPort = 0;
     try {
@@ -49,10 +49,10 @@ public class RMInstallUtil {
     rpfs.Write(rsocketportb, 0, rsocketportb.Length);
     rpfs.Close();
 
-    FileStream npiletilefs = new FileStream(npiletile, FileMode.OpenOrCreate, FileAccess.Write);
-    byte[] npiletilebuffer = Encoding.ASCII.GetBytes(serverSocketPort2 + "\n");
-    npiletilefs.Write(npiletilebuffer, 0, npiletilebuffer.Length);
-    npiletilefs.Close();
+    FileStream wpfs = new FileStream(wpfile, FileMode.OpenOrCreate, FileAccess.Write);
+    byte[] wsocketportb = Encoding.ASCII.GetBytes(serverSocketPort2 + "\n");
+    wpfs.Write(wsocketportb, 0, wsocketportb.Length);
+    wpfs.Close();
 
     FileStream typefs = new FileStream(typefile, FileMode.OpenOrCreate, FileAccess.Write);
     byte[] typebuffer = Encoding.ASCII.GetBytes("ssh\n");
