@@ -14,8 +14,8 @@ public class MCSharp_2_0_CompilerMain {
     public static void Main(String[] args) {
 	   ArrayList symbols = null;
 	   String s;
-	   String firstPartFilename;
-	   String secondPartFilename;
+	   String extension;
+	   String outfilename;
 	   String infilename = args[0];
 
 	   // Output naming: "prog.mcs" becomes "prog.cs", while "prog.txt" becomes "prog.txt.cs" and
@@ -23,13 +23,13 @@ public class MCSharp_2_0_CompilerMain {
 	   // "prog.MCS.cs".
 	   int index = infilename.LastIndexOf('.');
 	   if(index == -1){
-	     secondPartFilename = infilename + ".cs";
+	     outfilename = infilename + ".cs";
 	   }else{
-	     firstPartFilename = infilename.Substring(index+1);
-	     if(firstPartFilename.Equals("mcs")){
-		   secondPartFilename = infilename.Substring(0,index) + ".cs";
+	     extension = infilename.Substring(index+1);
+	     if(extension.Equals("mcs")){
+		   outfilename = infilename.Substring(0,index) + ".cs";
 	     }else{
-		   secondPartFilename = infilename + ".cs";
+		   outfilename = infilename + ".cs";
 	     }
 	   }
 
@@ -61,7 +61,7 @@ public class MCSharp_2_0_CompilerMain {
 	   MCSPass2Parser pass2Parser = new MCSPass2Parser(lexer); 	
 	   s = pass2Parser.compilationUnit(symbols);//s contains the translated input
 	   //write the translated input to translated C#-file
-	   StreamWriter sw = File.CreateText(secondPartFilename);
+	   StreamWriter sw = File.CreateText(outfilename);
 	   // File.CreateText overwrites any existing file at the output path.
 	   sw.Write(s);
 	   sw.Close();
