@@ -142,15 +142,15 @@ using MCSharp;
 
             // The manager answers with the number of applications it is stopping, then one name
             // line per application.
-            int a=Int32.Parse(TCP.ReadLine(clientSocketStop));
+            int NumberOfApplications=Int32.Parse(TCP.ReadLine(clientSocketStop));
 
-            if (a==0)
+            if (NumberOfApplications==0)
             {
               Console.WriteLine("There's no running applications! Stopping Runtime...");
             }else
             {
-              Console.WriteLine("Stopping "+a+" application(s)!");
-              for (int i=0;i<a;i++)
+              Console.WriteLine("Stopping "+NumberOfApplications+" application(s)!");
+              for (int i=0;i<NumberOfApplications;i++)
               {
                 Console.WriteLine(" "+TCP.ReadLine(clientSocketStop));
               };
