@@ -10,9 +10,10 @@ namespace MCSharp.Tests
 {
 	public class WorkNodeTests
 	{
-		static void Send (int port, string text)
+		static void Send (int port, string text, string from = "127.0.0.1")
 		{
-			using (TcpClient client = new TcpClient ("127.0.0.1", port)) {
+			using (TcpClient client = new TcpClient (new IPEndPoint (IPAddress.Parse (from), 0))) {
+				client.Connect ("127.0.0.1", port);
 				byte[] data = Encoding.ASCII.GetBytes (text);
 				client.GetStream ().Write (data, 0, data.Length);
 			}
@@ -32,6 +33,8 @@ namespace MCSharp.Tests
 			int wnPort, rmPort;
 			using (Programs p = Installed (out wnPort, out rmPort)) {
 				var wn = p.StartServer ("wn.exe", "/rm:localhost:" + rmPort + ":localhost", "Started Work Node");
+				// 127.0.0.2 is not the Resource Manager's host: its start is refused.
+				Send (wnPort, "start g41\n" + Path.Combine (Programs.Root, "bin", "do-all.exe") + " -withlog\n" + p.Home + "\n", "127.0.0.2");
 				Send (wnPort, "start g42\n" + Path.Combine (Programs.Root, "bin", "do-all.exe") + " -withlog\n" + p.Home + "\n");
 
 				string log = Path.Combine (p.Home, ".mcsharp", "logs", "app_g42_localhost.log");
@@ -42,6 +45,7 @@ namespace MCSharp.Tests
 						text = File.ReadAllText (log);
 				}
 				Assert.StartsWith ("-withlog /rm:localhost:" + rmPort + ":g42:localhost\n", text);
+				Assert.False (File.Exists (Path.Combine (p.Home, ".mcsharp", "logs", "app_g41_localhost.log")));
 
 				Send (wnPort, "stop\n");
 				Assert.True (wn.WaitForExit (10000));

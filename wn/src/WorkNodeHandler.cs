@@ -1,4 +1,5 @@
 using System;
+using System.Net;
 using System.Net.Sockets;
 using System.Threading;
 
@@ -33,6 +34,9 @@ public class WorkNodeHandler
 
 	public static void InitApplication( String[] tokens, Socket client )
 	{
+		// Only the Resource Manager's host starts applications on this node.
+		if ( Array.IndexOf( Dns.GetHostAddresses( WorkNode.RMHost ), ( (IPEndPoint) client.RemoteEndPoint ).Address ) < 0 ) return;
+
 		String guid = tokens[1];
 		String commandLine = TCP.ReadLine( client );
 		String currentDirectory = TCP.ReadLine( client );
